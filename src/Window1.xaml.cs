@@ -16,12 +16,12 @@ namespace WpfApplication1
 			series1.Add(new Telerik.Windows.Controls.Charting.DataPoint(2, 15));
 			series1.Add(new Telerik.Windows.Controls.Charting.DataPoint(3, 25));
 			// Each series needs its own LineSeriesDefinition so that it is drawn as a line.
-			series1.Definition = (new Telerik.Windows.Controls.Charting.LineSeriesDefinition());
+			series1.Definition = new Telerik.Windows.Controls.Charting.LineSeriesDefinition();
 			Telerik.Windows.Controls.Charting.DataSeries series2 = new Telerik.Windows.Controls.Charting.DataSeries();
 			series2.Add(new Telerik.Windows.Controls.Charting.DataPoint(1, 10));
 			series2.Add(new Telerik.Windows.Controls.Charting.DataPoint(2, 25));
 			series2.Add(new Telerik.Windows.Controls.Charting.DataPoint(3, 45));
-			series2.Definition = (new Telerik.Windows.Controls.Charting.LineSeriesDefinition());
+			series2.Definition = new Telerik.Windows.Controls.Charting.LineSeriesDefinition();
 			// Inside layout places each point in the middle of its axis slot, so the points at x =
 			// 1 and x = 3 do not sit on the plot edges.
 			this.RadChart1.DefaultView.ChartArea.AxisX.LayoutMode = Telerik.Windows.Controls.Charting.AxisLayoutMode.Inside;
